@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine, which is not rebuilt here: only what src/ and example/ call.
+using System;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -21,18 +22,18 @@ namespace UnityEngine {
 
 	public static class Debug {
 		public static void Log (object message) {
-			System.Console.WriteLine (message);
+			Console.WriteLine (message);
 		}
 	}
 
 	public static class PlayerPrefs {
-		static Dictionary<string, int> ints = new Dictionary<string, int> ();
+		static Dictionary<String, int> ints = new Dictionary<String, int> ();
 
-		public static void SetInt (string key, int value) {
+		public static void SetInt (String key, int value) {
 			ints [key] = value;
 		}
 
-		public static int GetInt (string key) {
+		public static int GetInt (String key) {
 			return ints.GetValueOrDefault (key);
 		}
 	}
